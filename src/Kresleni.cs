@@ -25,10 +25,8 @@ namespace KnihovnaDLL
             oblast = new Rectangle();
             bod0 = new Point(0, 0);
             oblast.Location = bod0;
-            // Width and Height are the outer window size, larger than the client area, so the
-            // excess is clipped.
-            oblast.Width = pFormular.Width;
-            oblast.Height = pFormular.Height;
+            oblast.Width = pFormular.ClientSize.Width;
+            oblast.Height = pFormular.ClientSize.Height;
 
             Color barva1;
             Color barva2;
