@@ -39,6 +39,7 @@ namespace KnihovnaDLL
 
             grafikaFormu.FillRectangle(stetec, oblast);
             grafikaFormu.Dispose();
+            stetec.Dispose();
         }
     }
 }
